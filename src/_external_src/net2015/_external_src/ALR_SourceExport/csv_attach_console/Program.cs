@@ -4,6 +4,18 @@ using System.Threading.Tasks;
 
 namespace ClrHost
 {
+    static class Program
+    {
+        static void Main()
+        {
+            Console.WriteLine(Labels.DefaultText);
+            for (int i = 1; i < Labels.ShortLabels.Length; i++)
+            {
+                Console.WriteLine(i + "\t" + Labels.ShortLabels[i] + "\t" + Labels.MediumLabels[i] + "\t" + Labels.LongLabels[i] + "\t" + Labels.Descriptions[i]);
+            }
+        }
+    }
+
     static class Labels
     {
         public static string DefaultText;

@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+
+namespace ClrHost
+{
+    static class PrimaryResourceCache
+    {
+        static readonly Dictionary<int, int> table = ResourceTable.Load("Primary.txt", int.Parse);
+
+        public static int rn(int offset)
+        {
+            return table[offset];
+        }
+    }
+}

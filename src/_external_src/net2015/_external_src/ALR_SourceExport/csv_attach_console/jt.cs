@@ -1,0 +1,10 @@
+namespace ClrHost
+{
+    static class jt
+    {
+        public static string[] aof(int length)
+        {
+            return new string[length];
+        }
+    }
+}
