@@ -6,7 +6,7 @@ namespace ClrHost
     {
         static readonly Dictionary<int, int> table = ResourceTable.Load("Primary.txt", int.Parse);
 
-        public static int rn(int offset)
+        public static int GetInt32(int offset)
         {
             return table[offset];
         }

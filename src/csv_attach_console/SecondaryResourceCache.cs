@@ -6,7 +6,7 @@ namespace ClrHost
     {
         static readonly Dictionary<int, string> table = ResourceTable.Load("Secondary.txt", value => value);
 
-        public static string rp(int offset)
+        public static string GetString(int offset)
         {
             return table[offset];
         }
